@@ -18,8 +18,8 @@ public class onscreenGUI : MonoBehaviour {
 		GUI.skin.label.alignment = TextAnchor.UpperLeft;
 		GUI.skin.label.fontSize = 20;
 		GUI.Label(new Rect(10, 5, 200, 50), curLevel);
-		// Size works out to 50 by 40, leaving 10 pixels on the right.
-		if(GUI.Button(new Rect(Screen.width - 60, 5, Screen.width-(Screen.width-50), Screen.height - (Screen.height-40)), "Menu"))
+		// Leaves 10 pixels on the right.
+		if(GUI.Button(new Rect(Screen.width - 60, 5, 50, 40), "Menu"))
 			Application.LoadLevel("1MainMenu");
 	}
 }

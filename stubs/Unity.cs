@@ -13,7 +13,7 @@ namespace UnityEngine {
 		public static void Label(Rect position, string text) => Console.WriteLine(text);
 		public static bool Button(Rect position, string text) {Console.WriteLine($"[{text}]"); return click == text;}
 	}
-	public static class Screen {public static int width = 800, height = 600;}
+	public static class Screen {public static int width = 800;}
 	public static class Application {public static string loadedLevelName; public static void LoadLevel(string name) => loadedLevelName = name;}
 }
 
